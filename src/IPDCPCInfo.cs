@@ -22,16 +22,15 @@ namespace com.quavanex.delmia.ipdwsconstants
         public const int EPCFI_userdefined = 8;
         public const int EPCFI_description = 9;
         /// <summary>
-        /// Holds 9 names for keys 0..8. Key 9 (description) has no name, so
-        /// names[EPCFI_description] throws IndexOutOfRangeException.
+        /// Holds 10 names, one per key 0..9, so names[key] is the name of that key.
         /// </summary>
-        public static readonly String[] names = new String[]{"BrowserComponentProgId", "BrowserId", "DefaultRelation", "FolderName", "InTree", "InList", "NewMenu", "ReadOnly", "UserDefined"};
+        public static readonly String[] names = new String[]{"BrowserComponentProgId", "BrowserId", "DefaultRelation", "FolderName", "InTree", "InList", "NewMenu", "ReadOnly", "UserDefined", "Description"};
         /// <summary>
         /// Has 10 null entries, one per key including description. Readers must handle null.
         /// </summary>
         public static readonly AttributeType[] types = new AttributeType[]{null, null, null, null, null, null, null, null, null, null};
         /// <summary>
-        /// Matches the length of types, not of names.
+        /// Matches the length of names and of types.
         /// </summary>
         public const int NumberOfKeys = 10;
         #endregion

@@ -46,17 +46,16 @@ namespace com.quavanex.delmia.ipdwsconstants
         public const int EPCFPC_userdefined = 28;
         public const int EPCFPC_description = 29;
         /// <summary>
-        /// names[i] is the name string for key i across keys 0..28. It has 29 entries, so key 29
-        /// (description) has no entry here and indexing it throws IndexOutOfRangeException.
+        /// names[i] is the name string for key i across keys 0..29, one entry per key.
         /// </summary>
-        public static readonly String[] names = new String[]{"ChildListName", "ChildName", "ChildParentLink", "ChildSetName", "HasOwner", "Id", "Inherit", "Inherit_effectivity", "IsAutoRelation", "IsAutoRelationPath", "IsChangeable", "IsChangeableInRelease", "IsEnabled", "IsRelevant", "IsSysteminternal", "IsUnique", "IsUnique_parent", "LinktoChild", "LoopCheck", "ParentChildName", "ParentName", "PPRRelationType", "Prompt", "RelationBlue", "RelationClassName", "RelationGreen", "RelationRed", "ShowinGraphic", "UserDefined"};
+        public static readonly String[] names = new String[]{"ChildListName", "ChildName", "ChildParentLink", "ChildSetName", "HasOwner", "Id", "Inherit", "Inherit_effectivity", "IsAutoRelation", "IsAutoRelationPath", "IsChangeable", "IsChangeableInRelease", "IsEnabled", "IsRelevant", "IsSysteminternal", "IsUnique", "IsUnique_parent", "LinktoChild", "LoopCheck", "ParentChildName", "ParentName", "PPRRelationType", "Prompt", "RelationBlue", "RelationClassName", "RelationGreen", "RelationRed", "ShowinGraphic", "UserDefined", "Description"};
         /// <summary>
-        /// One slot per named key, and every slot is null, so readers must handle a null
+        /// One slot per key 0..29, and every slot is null, so readers must handle a null
         /// AttributeType.
         /// </summary>
-        public static readonly AttributeType[] types = new AttributeType[]{null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null};
+        public static readonly AttributeType[] types = new AttributeType[]{null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null};
         /// <summary>
-        /// Covers keys 0..29, one more than the length of names.
+        /// Covers keys 0..29, the length of names and of types.
         /// </summary>
         public const int NumberOfKeys = 30;
         #endregion
